@@ -1,0 +1,16 @@
+using UnityEngine;
+
+/// <summary>
+/// Callback types used by map generation settings.
+/// </summary>
+public delegate void MapGenSettingsDelegate(MapGenSettingsAsset pAsset);
+/// <summary>
+/// Takes a template, not a settings asset, unlike the other delegates here.
+/// </summary>
+public delegate bool MapGenSettingsDelegateBool(MapGenTemplate pAsset);
+/// <summary>
+/// Get/Set pair for an integer option value.
+/// </summary>
+public delegate int MapGenSettingsDelegateGet();
+public delegate void MapGenSettingsDelegateSet(int pValue);
+public delegate void MapGenSettingsDelegateSwitch(MapGenSettingsAsset pAsset);
