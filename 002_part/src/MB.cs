@@ -452,11 +452,7 @@ public static class MB
     public const string EarthQuake = "event:/SFX/NATURE/EarthQuake";
     public const string TornadoIdleLoop = "event:/SFX/NATURE/TornadoIdleLoop";
     public const string RainCloudSpawn = "event:/SFX/NATURE/RainCloudSpawn";
-    /// <summary>
-    /// This value starts with a space before "event:", unlike every other path here, so it does not
-    /// compare equal to the plain path text.
-    /// </summary>
-    public const string AcidCloudSpawn = " event:/SFX/NATURE/AcidCloudSpawn";
+    public const string AcidCloudSpawn = "event:/SFX/NATURE/AcidCloudSpawn";
     public const string LavaCloudSpawn = "event:/SFX/NATURE/LavaCloudSpawn";
     public const string SnowCloudSpawn = "event:/SFX/NATURE/SnowCloudSpawn";
     public const string BaseFloraSpawn = "event:/SFX/NATURE/BaseFloraSpawn";
