@@ -14,3 +14,10 @@ public delegate bool MapGenSettingsDelegateBool(MapGenTemplate pAsset);
 public delegate int MapGenSettingsDelegateGet();
 public delegate void MapGenSettingsDelegateSet(int pValue);
 public delegate void MapGenSettingsDelegateSwitch(MapGenSettingsAsset pAsset);
+
+/// <summary>
+/// Settings asset of map generation that the delegates above take.
+/// </summary>
+public class MapGenSettingsAsset
+{
+}

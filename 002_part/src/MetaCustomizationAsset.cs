@@ -43,3 +43,10 @@ public delegate void MetaIncreaseRenown(int pAmount, MetaObjectData pObjectData)
 /// </summary>
 public delegate NanoObject MetaSelectedGetter();
 public delegate void MetaSelectedSetter(NanoObject pElement);
+
+/// <summary>
+/// Customization asset of a meta object that MetaBanner builds its banner from.
+/// </summary>
+public class MetaCustomizationAsset
+{
+}

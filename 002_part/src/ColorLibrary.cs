@@ -1,0 +1,6 @@
+/// <summary>
+/// Library of colors that MetaCustomizationColorLibrary supplies.
+/// </summary>
+public class ColorLibrary
+{
+}

@@ -1,0 +1,6 @@
+/// <summary>
+/// Banner that MetaBanner builds and returns.
+/// </summary>
+public interface IBanner
+{
+}

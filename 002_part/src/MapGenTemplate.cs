@@ -1,0 +1,6 @@
+/// <summary>
+/// Map generation template that MapGenSettingsDelegateBool decides on.
+/// </summary>
+public class MapGenTemplate
+{
+}

@@ -1,0 +1,6 @@
+/// <summary>
+/// Data of a meta object to which MetaIncreaseRenown adds renown.
+/// </summary>
+public class MetaObjectData
+{
+}
