@@ -1,5 +1,6 @@
-// Stand-in for the Unity engine, which no package registry serves. It holds only the types and
-// namespaces that the callback delegates name; no line of the library calls a member of them.
+// Stand-in for the Unity engine, which no package registry serves. It holds only the types that
+// the callback delegates name and the namespaces that the library's using directives name; no
+// line of the library calls a member of them.
 
 namespace UnityEngine
 {

@@ -1,5 +1,5 @@
 /// <summary>
-/// Game object with a long id, looked up and selected through the Meta delegates.
+/// Game object that MetaGetter looks up by a long id and the selection delegates pass on.
 /// </summary>
 public class NanoObject
 {
