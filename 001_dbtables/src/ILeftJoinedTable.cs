@@ -4,8 +4,8 @@ using SQLite;
 namespace db.tables {
 
     /// <summary>
-    /// None of the table classes shown implement this. The four movement counts map to columns
-    /// named left, joined, moved and migrated.
+    /// Kingdom and city rows implement this. The four movement counts map to columns named left,
+    /// joined, moved and migrated.
     /// </summary>
     [Rename]
     public interface ILeftJoinedTable {

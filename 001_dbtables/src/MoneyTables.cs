@@ -160,7 +160,7 @@ namespace db.tables
     public class AllianceYearly10000 : AllianceTable { }
 
     /// <summary>
-    /// Kingdoms carry the widest column set. joined, left, moved and migrated come with
+    /// Kingdoms implement every shared interface. joined, left, moved and migrated come with
     /// ILeftJoinedTable.
     /// </summary>
     public class KingdomTable :
